@@ -1,0 +1,6 @@
+namespace RenriLix
+{
+	public class Log
+	{
+	}
+}
