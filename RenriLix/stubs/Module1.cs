@@ -59,205 +59,205 @@ internal partial class Module1
 		throw new ArgumentException("Invalid parameter passed to a C runtime function.");
 	}
 
-	// Assignments and fcc, the in-place copy constructor, copy the whole object.
-	internal unsafe static void csv(std.NativeHandle* _This, std.NativeHandle* _Right)
+	// Assignments and the in-place copy constructor copy the whole object.
+	internal unsafe static void AssignNativeHandle(std.NativeHandle* _This, std.NativeHandle* _Right)
 	{
 		*_This = *_Right;
 	}
 
-	internal unsafe static void cvu(std.NativeRecord24* _This, std.NativeRecord24* _Right)
+	internal unsafe static void AssignNativeRecord24(std.NativeRecord24* _This, std.NativeRecord24* _Right)
 	{
 		*_This = *_Right;
 	}
 
-	internal unsafe static void cwr(std.NativeListNode* _This, std.NativeListNode* _Right)
+	internal unsafe static void AssignNativeListNode(std.NativeListNode* _This, std.NativeListNode* _Right)
 	{
 		*_This = *_Right;
 	}
 
-	internal unsafe static void cww(std.NativeTreeNode* _This, std.NativeTreeNode* _Right)
+	internal unsafe static void AssignNativeTreeNode(std.NativeTreeNode* _This, std.NativeTreeNode* _Right)
 	{
 		*_This = *_Right;
 	}
 
-	internal unsafe static void cwx(std.NativeQueueState* _This, std.NativeQueueState* _Right)
+	internal unsafe static void AssignNativeQueueState(std.NativeQueueState* _This, std.NativeQueueState* _Right)
 	{
 		*_This = *_Right;
 	}
 
-	internal unsafe static void cxg(std.NativeMapNode* _This, std.NativeMapNode* _Right)
+	internal unsafe static void AssignNativeMapNode(std.NativeMapNode* _This, std.NativeMapNode* _Right)
 	{
 		*_This = *_Right;
 	}
 
-	internal unsafe static void cxt(std.NativeStringRange* _This, std.NativeStringRange* _Right)
+	internal unsafe static void AssignNativeStringRange(std.NativeStringRange* _This, std.NativeStringRange* _Right)
 	{
 		*_This = *_Right;
 	}
 
-	internal unsafe static void cxu(std.NativeVectorState* _This, std.NativeVectorState* _Right)
+	internal unsafe static void AssignNativeVectorState(std.NativeVectorState* _This, std.NativeVectorState* _Right)
 	{
 		*_This = *_Right;
 	}
 
-	internal unsafe static void fdf(std.NativeSetNode* _This, std.NativeSetNode* _Right)
+	internal unsafe static void AssignNativeSetNode(std.NativeSetNode* _This, std.NativeSetNode* _Right)
 	{
 		*_This = *_Right;
 	}
 
-	internal unsafe static void dzm(std.NativeIteratorBase* _This, std.NativeIteratorBase* _Right)
+	internal unsafe static void AssignNativeIteratorBase(std.NativeIteratorBase* _This, std.NativeIteratorBase* _Right)
 	{
 		*_This = *_Right;
 	}
 
-	internal unsafe static void dzr(std.NativeFileHandle* _This, std.NativeFileHandle* _Right)
+	internal unsafe static void AssignNativeFileHandle(std.NativeFileHandle* _This, std.NativeFileHandle* _Right)
 	{
 		*_This = *_Right;
 	}
 
-	internal unsafe static void ecu(std.NativeLockState* _This, std.NativeLockState* _Right)
+	internal unsafe static void AssignNativeLockState(std.NativeLockState* _This, std.NativeLockState* _Right)
 	{
 		*_This = *_Right;
 	}
 
-	internal unsafe static void ebf(std.NativeTimerState* _This, std.NativeTimerState* _Right)
+	internal unsafe static void AssignNativeTimerState(std.NativeTimerState* _This, std.NativeTimerState* _Right)
 	{
 		*_This = *_Right;
 	}
 
-	internal unsafe static void edj(std.NativeOptionValue* _This, std.NativeOptionValue* _Right)
+	internal unsafe static void AssignNativeOptionValue(std.NativeOptionValue* _This, std.NativeOptionValue* _Right)
 	{
 		*_This = *_Right;
 	}
 
-	internal unsafe static void edp(std.NativeLocaleInfo* _This, std.NativeLocaleInfo* _Right)
+	internal unsafe static void AssignNativeLocaleInfo(std.NativeLocaleInfo* _This, std.NativeLocaleInfo* _Right)
 	{
 		*_This = *_Right;
 	}
 
-	internal unsafe static void edy(std.NativeOutputStream* _This, std.NativeOutputStream* _Right)
+	internal unsafe static void AssignNativeOutputStream(std.NativeOutputStream* _This, std.NativeOutputStream* _Right)
 	{
 		*_This = *_Right;
 	}
 
-	internal unsafe static void eej(std.NativeUnicodeBuffer* _This, std.NativeUnicodeBuffer* _Right)
+	internal unsafe static void AssignNativeUnicodeBuffer(std.NativeUnicodeBuffer* _This, std.NativeUnicodeBuffer* _Right)
 	{
 		*_This = *_Right;
 	}
 
-	internal unsafe static void efd(std.NativeFormatState* _This, std.NativeFormatState* _Right)
+	internal unsafe static void AssignNativeFormatState(std.NativeFormatState* _This, std.NativeFormatState* _Right)
 	{
 		*_This = *_Right;
 	}
 
-	internal unsafe static void efz(std.NativePointerPair* _This, std.NativePointerPair* _Right)
+	internal unsafe static void AssignNativePointerPair(std.NativePointerPair* _This, std.NativePointerPair* _Right)
 	{
 		*_This = *_Right;
 	}
 
-	internal unsafe static void egl(std.NativePathBuffer* _This, std.NativePathBuffer* _Right)
+	internal unsafe static void AssignNativePathBuffer(std.NativePathBuffer* _This, std.NativePathBuffer* _Right)
 	{
 		*_This = *_Right;
 	}
 
-	internal unsafe static void ead(std.NativeRangeState* _This, std.NativeRangeState* _Right)
+	internal unsafe static void AssignNativeRangeState(std.NativeRangeState* _This, std.NativeRangeState* _Right)
 	{
 		*_This = *_Right;
 	}
 
-	internal unsafe static void eyn(std.er* _This, std.er* _Right)
+	internal unsafe static void AssignElement(std.er* _This, std.er* _Right)
 	{
 		*_This = *_Right;
 	}
 
-	internal unsafe static void did(Dranolin.Log.LogMessage* _This, Dranolin.Log.LogMessage* _Right)
+	internal unsafe static void AssignLogMessage(Dranolin.Log.LogMessage* _This, Dranolin.Log.LogMessage* _Right)
 	{
 		*_This = *_Right;
 	}
 
-	internal unsafe static void dlw(Dranolin.DynToken.DynToken* _This, Dranolin.DynToken.DynToken* _Right)
+	internal unsafe static void AssignDynToken(Dranolin.DynToken.DynToken* _This, Dranolin.DynToken.DynToken* _Right)
 	{
 		*_This = *_Right;
 	}
 
-	internal unsafe static void dfe(Dranolin.ByteBuffer* _This, Dranolin.ByteBuffer* _Right)
+	internal unsafe static void AssignByteBuffer(Dranolin.ByteBuffer* _This, Dranolin.ByteBuffer* _Right)
 	{
 		*_This = *_Right;
 	}
 
-	internal unsafe static void fcc(Dranolin.Time.SchedulerEntry* _This, Dranolin.Time.SchedulerEntry* _Right)
+	internal unsafe static void ConstructSchedulerEntry(Dranolin.Time.SchedulerEntry* _This, Dranolin.Time.SchedulerEntry* _Right)
 	{
 		*_This = *_Right;
 	}
 
 	// These objects own nothing, so their destructors have nothing to give back.
-	internal unsafe static void cvv(std.NativeRecord24* _This)
+	internal unsafe static void DestructNativeRecord24(std.NativeRecord24* _This)
 	{
 	}
 
-	internal unsafe static void fbd(Dranolin.Time.SchedulerEntry* _This)
+	internal unsafe static void DestructSchedulerEntry(Dranolin.Time.SchedulerEntry* _This)
 	{
 	}
 
-	internal unsafe static void dlr(Dranolin.Prod.SOG.SyncClientResponseDomain* _This)
+	internal unsafe static void DestructSyncClientResponseDomain(Dranolin.Prod.SOG.SyncClientResponseDomain* _This)
 	{
 	}
 
-	internal unsafe static void dau(std.er* _This)
+	internal unsafe static void DestructElement(std.er* _This)
 	{
 	}
 
-	internal unsafe static void dbc(Dranolin.Log.LogMessage* _This)
+	internal unsafe static void DestructLogMessage(Dranolin.Log.LogMessage* _This)
 	{
 	}
 
-	internal unsafe static void dkj(Dranolin.DynToken.DynToken* _This)
+	internal unsafe static void DestructDynToken(Dranolin.DynToken.DynToken* _This)
 	{
 	}
 
-	internal unsafe static void dfd(Dranolin.ByteBuffer* _This)
+	internal unsafe static void DestructByteBuffer(Dranolin.ByteBuffer* _This)
 	{
 	}
 
 	// An iterator's first word is the address of its container, 0 when it has none.
-	internal unsafe static bool ctu(std._Iterator_base_aux* _This)
+	internal unsafe static bool HasContainer(std._Iterator_base_aux* _This)
 	{
 		return *(uint*)_This != 0u;
 	}
 
-	internal unsafe static void* cts(std._Iterator_base_aux* _This)
+	internal unsafe static void* GetContainer(std._Iterator_base_aux* _This)
 	{
 		return (void*)*(uint*)_This;
 	}
 
 	// A list node's first word is its link to the next node.
-	internal unsafe static int* ebj(int _Pnode)
+	internal unsafe static int* NextNode(int _Pnode)
 	{
 		return (int*)(uint)_Pnode;
 	}
 
 	// A cwstring's first word is the address of its own NUL-terminated characters.
-	internal unsafe static char* def(Dranolin.cwstring* _This)
+	internal unsafe static char* GetCwstringChars(Dranolin.cwstring* _This)
 	{
 		return (char*)*(uint*)_This;
 	}
 
-	internal unsafe static void ddf(Dranolin.cwstring* _This, Dranolin.cwstring* _Right)
+	internal unsafe static void AssignCwstring(Dranolin.cwstring* _This, Dranolin.cwstring* _Right)
 	{
 		if (_This != _Right)
 		{
-			ddg(_This);
-			SetChars(_This, new string(def(_Right)));
+			DestructCwstring(_This);
+			SetCwstringChars(_This, new string(GetCwstringChars(_Right)));
 		}
 	}
 
-	internal unsafe static void ddg(Dranolin.cwstring* _This)
+	internal unsafe static void DestructCwstring(Dranolin.cwstring* _This)
 	{
-		delete(def(_This));
+		delete(GetCwstringChars(_This));
 		*(uint*)_This = 0u;
 	}
 
-	private unsafe static void SetChars(Dranolin.cwstring* _This, string _Text)
+	private unsafe static void SetCwstringChars(Dranolin.cwstring* _This, string _Text)
 	{
 		char* chars = (char*)@new((uint)(_Text.Length + 1) * 2u);
 		Marshal.Copy(_Text.ToCharArray(), 0, (IntPtr)chars, _Text.Length);
@@ -295,7 +295,7 @@ internal partial class Module1
 	internal unsafe static CLCConfigSSO* GetConfigSSO(Dranolin.IPC.IPCClient* _Client, CLCSessionInfo* _Session)
 	{
 		CLCConfigSSO* config = New<CLCConfigSSO>();
-		SetChars((Dranolin.cwstring*)((uint)config + 20u), Environment.GetEnvironmentVariable("CLC_ROOT_PATH") ?? "");
+		SetCwstringChars((Dranolin.cwstring*)((uint)config + 20u), Environment.GetEnvironmentVariable("CLC_ROOT_PATH") ?? "");
 		return config;
 	}
 }

@@ -35,7 +35,7 @@ namespace RenriLix
 		{
 			// The wide string is embedded at byte offset 20 inside the SSO configuration, and its
 			// characters are copied into a managed string.
-			return new string(global::Module1.def((Dranolin.cwstring*)((uint)this.configSSO + 20u)));
+			return new string(global::Module1.GetCwstringChars((Dranolin.cwstring*)((uint)this.configSSO + 20u)));
 		}
 
 		public unsafe override uint getDebugLevel()

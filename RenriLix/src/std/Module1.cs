@@ -16,7 +16,7 @@ namespace std
 		[SpecialName]
 		public unsafe static void AssignFrom(NativeHandle* _This, NativeHandle* _Right)
 		{
-			Module1.csv(_This, _Right);
+			Module1.AssignNativeHandle(_This, _Right);
 		}
 	}
 
@@ -29,7 +29,7 @@ namespace std
 		[SpecialName]
 		public unsafe static void AssignFrom(NativeRecord24* _This, NativeRecord24* _Right)
 		{
-			Module1.cvu(_This, _Right);
+			Module1.AssignNativeRecord24(_This, _Right);
 		}
 
 		/// <summary>
@@ -38,7 +38,7 @@ namespace std
 		[SpecialName]
 		public unsafe static void Destroy(NativeRecord24* _This)
 		{
-			Module1.cvv(_This);
+			Module1.DestructNativeRecord24(_This);
 		}
 	}
 
@@ -50,7 +50,7 @@ namespace std
 		[SpecialName]
 		public unsafe static void AssignFrom(NativeListNode* _This, NativeListNode* _Right)
 		{
-			Module1.cwr(_This, _Right);
+			Module1.AssignNativeListNode(_This, _Right);
 		}
 	}
 
@@ -62,7 +62,7 @@ namespace std
 		[SpecialName]
 		public unsafe static void AssignFrom(NativeTreeNode* _This, NativeTreeNode* _Right)
 		{
-			Module1.cww(_This, _Right);
+			Module1.AssignNativeTreeNode(_This, _Right);
 		}
 	}
 
@@ -74,7 +74,7 @@ namespace std
 		[SpecialName]
 		public unsafe static void AssignFrom(NativeQueueState* _This, NativeQueueState* _Right)
 		{
-			Module1.cwx(_This, _Right);
+			Module1.AssignNativeQueueState(_This, _Right);
 		}
 	}
 
@@ -86,7 +86,7 @@ namespace std
 		[SpecialName]
 		public unsafe static void AssignFrom(NativeMapNode* _This, NativeMapNode* _Right)
 		{
-			Module1.cxg(_This, _Right);
+			Module1.AssignNativeMapNode(_This, _Right);
 		}
 	}
 
@@ -98,7 +98,7 @@ namespace std
 		[SpecialName]
 		public unsafe static void AssignFrom(NativeStringRange* _This, NativeStringRange* _Right)
 		{
-			Module1.cxt(_This, _Right);
+			Module1.AssignNativeStringRange(_This, _Right);
 		}
 	}
 
@@ -110,7 +110,7 @@ namespace std
 		[SpecialName]
 		public unsafe static void AssignFrom(NativeVectorState* _This, NativeVectorState* _Right)
 		{
-			Module1.cxu(_This, _Right);
+			Module1.AssignNativeVectorState(_This, _Right);
 		}
 	}
 
@@ -122,7 +122,7 @@ namespace std
 		[SpecialName]
 		public unsafe static void AssignFrom(NativeSetNode* _This, NativeSetNode* _Right)
 		{
-			Module1.fdf(_This, _Right);
+			Module1.AssignNativeSetNode(_This, _Right);
 		}
 	}
 
@@ -134,7 +134,7 @@ namespace std
 		[SpecialName]
 		public unsafe static void AssignFrom(NativeIteratorBase* _This, NativeIteratorBase* _Right)
 		{
-			Module1.dzm(_This, _Right);
+			Module1.AssignNativeIteratorBase(_This, _Right);
 		}
 	}
 
@@ -146,7 +146,7 @@ namespace std
 		[SpecialName]
 		public unsafe static void AssignFrom(NativeFileHandle* _This, NativeFileHandle* _Right)
 		{
-			Module1.dzr(_This, _Right);
+			Module1.AssignNativeFileHandle(_This, _Right);
 		}
 	}
 
@@ -158,7 +158,7 @@ namespace std
 		[SpecialName]
 		public unsafe static void AssignFrom(NativeLockState* _This, NativeLockState* _Right)
 		{
-			Module1.ecu(_This, _Right);
+			Module1.AssignNativeLockState(_This, _Right);
 		}
 	}
 
@@ -170,7 +170,7 @@ namespace std
 		[SpecialName]
 		public unsafe static void AssignFrom(NativeTimerState* _This, NativeTimerState* _Right)
 		{
-			Module1.ebf(_This, _Right);
+			Module1.AssignNativeTimerState(_This, _Right);
 		}
 	}
 
@@ -182,7 +182,7 @@ namespace std
 		[SpecialName]
 		public unsafe static void AssignFrom(NativeOptionValue* _This, NativeOptionValue* _Right)
 		{
-			Module1.edj(_This, _Right);
+			Module1.AssignNativeOptionValue(_This, _Right);
 		}
 	}
 
@@ -194,7 +194,7 @@ namespace std
 		[SpecialName]
 		public unsafe static void AssignFrom(NativeLocaleInfo* _This, NativeLocaleInfo* _Right)
 		{
-			Module1.edp(_This, _Right);
+			Module1.AssignNativeLocaleInfo(_This, _Right);
 		}
 	}
 
@@ -206,7 +206,7 @@ namespace std
 		[SpecialName]
 		public unsafe static void AssignFrom(NativeOutputStream* _This, NativeOutputStream* _Right)
 		{
-			Module1.edy(_This, _Right);
+			Module1.AssignNativeOutputStream(_This, _Right);
 		}
 	}
 
@@ -218,7 +218,7 @@ namespace std
 		[SpecialName]
 		public unsafe static void AssignFrom(NativeUnicodeBuffer* _This, NativeUnicodeBuffer* _Right)
 		{
-			Module1.eej(_This, _Right);
+			Module1.AssignNativeUnicodeBuffer(_This, _Right);
 		}
 	}
 
@@ -230,7 +230,7 @@ namespace std
 		[SpecialName]
 		public unsafe static void AssignFrom(NativeFormatState* _This, NativeFormatState* _Right)
 		{
-			Module1.efd(_This, _Right);
+			Module1.AssignNativeFormatState(_This, _Right);
 		}
 	}
 
@@ -242,7 +242,7 @@ namespace std
 		[SpecialName]
 		public unsafe static void AssignFrom(NativePointerPair* _This, NativePointerPair* _Right)
 		{
-			Module1.efz(_This, _Right);
+			Module1.AssignNativePointerPair(_This, _Right);
 		}
 	}
 
@@ -254,7 +254,7 @@ namespace std
 		[SpecialName]
 		public unsafe static void AssignFrom(NativePathBuffer* _This, NativePathBuffer* _Right)
 		{
-			Module1.egl(_This, _Right);
+			Module1.AssignNativePathBuffer(_This, _Right);
 		}
 	}
 
@@ -266,7 +266,7 @@ namespace std
 		[SpecialName]
 		public unsafe static void AssignFrom(NativeRangeState* _This, NativeRangeState* _Right)
 		{
-			Module1.ead(_This, _Right);
+			Module1.AssignNativeRangeState(_This, _Right);
 		}
 	}
 }
@@ -282,13 +282,13 @@ namespace Dranolin
 		[SpecialName]
 		public unsafe static void AssignFrom(cwstring* _This, cwstring* _Right)
 		{
-			Module1.ddf(_This, _Right);
+			Module1.AssignCwstring(_This, _Right);
 		}
 
 		[SpecialName]
 		public unsafe static void Destroy(cwstring* _This)
 		{
-			Module1.ddg(_This);
+			Module1.DestructCwstring(_This);
 		}
 	}
 }
@@ -348,7 +348,7 @@ internal partial class Module1
 
 	internal unsafe static void* DeleteSchedulerEntry(Dranolin.Time.SchedulerEntry* _This, uint _Flags)
 	{
-		fbd(_This);
+		DestructSchedulerEntry(_This);
 		// Bit 0 of _Flags decides whether the storage is freed after the destructor runs; the
 		// Destroy wrappers pass 0 so the memory stays owned by its container.
 		if ((_Flags & 1u) != 0u)
@@ -360,7 +360,7 @@ internal partial class Module1
 
 	internal unsafe static void* DeleteSyncClientResponseDomain(Dranolin.Prod.SOG.SyncClientResponseDomain* _This, uint _Flags)
 	{
-		dlr(_This);
+		DestructSyncClientResponseDomain(_This);
 		if ((_Flags & 1u) != 0u)
 		{
 			delete((void*)_This);
@@ -370,7 +370,7 @@ internal partial class Module1
 
 	internal unsafe static void* DeleteElement(std.er* _This, uint _Flags)
 	{
-		dau(_This);
+		DestructElement(_This);
 		if ((_Flags & 1u) != 0u)
 		{
 			delete((void*)_This);
@@ -380,7 +380,7 @@ internal partial class Module1
 
 	internal unsafe static void* DeleteLogMessage(Dranolin.Log.LogMessage* _This, uint _Flags)
 	{
-		dbc(_This);
+		DestructLogMessage(_This);
 		if ((_Flags & 1u) != 0u)
 		{
 			delete((void*)_This);
@@ -390,7 +390,7 @@ internal partial class Module1
 
 	internal unsafe static void* DeleteDynToken(Dranolin.DynToken.DynToken* _This, uint _Flags)
 	{
-		dkj(_This);
+		DestructDynToken(_This);
 		if ((_Flags & 1u) != 0u)
 		{
 			delete((void*)_This);
@@ -400,7 +400,7 @@ internal partial class Module1
 
 	internal unsafe static void* DeleteByteBuffer(Dranolin.ByteBuffer* _This, uint _Flags)
 	{
-		dfd(_This);
+		DestructByteBuffer(_This);
 		if ((_Flags & 1u) != 0u)
 		{
 			delete((void*)_This);
@@ -410,7 +410,7 @@ internal partial class Module1
 
 	internal unsafe static void AssignSchedulerEntry(std.NativeOptionValue* _This, Dranolin.Time.SchedulerEntry* _Ptr, Dranolin.Time.SchedulerEntry* _Val)
 	{
-		fcc(_Ptr, _Val);
+		ConstructSchedulerEntry(_Ptr, _Val);
 	}
 
 	internal unsafe static std.er* UncheckedElementBase(std.mu* _It, std._Different_checked_iterator_base_type_tag _Ignored3_12)
@@ -467,7 +467,7 @@ internal partial class Module1
 			_Dest = (std.er*)((uint)_Dest - 40u);
 			// Elements are copied through their assignment helper rather than by raw bytes because
 			// they are not plain scalars.
-			eyn(_Dest, _Last);
+			AssignElement(_Dest, _Last);
 		}
 		// The returned pointer is the start of the copied block at the destination.
 		return _Dest;
@@ -480,7 +480,7 @@ internal partial class Module1
 			// Each LogMessage occupies 224 bytes, so a range of 448 bytes copies two messages.
 			_Last = (Dranolin.Log.LogMessage*)((uint)_Last - 224u);
 			_Dest = (Dranolin.Log.LogMessage*)((uint)_Dest - 224u);
-			did(_Dest, _Last);
+			AssignLogMessage(_Dest, _Last);
 		}
 		return _Dest;
 	}
@@ -492,7 +492,7 @@ internal partial class Module1
 			// Each DynToken occupies 64 bytes; this stride must match the native layout exactly.
 			_Last = (Dranolin.DynToken.DynToken*)((uint)_Last - 64u);
 			_Dest = (Dranolin.DynToken.DynToken*)((uint)_Dest - 64u);
-			dlw(_Dest, _Last);
+			AssignDynToken(_Dest, _Last);
 		}
 		return _Dest;
 	}
@@ -504,7 +504,7 @@ internal partial class Module1
 			// Each ByteBuffer occupies 8 bytes.
 			_Last = (Dranolin.ByteBuffer*)((uint)_Last - 8u);
 			_Dest = (Dranolin.ByteBuffer*)((uint)_Dest - 8u);
-			dfe(_Dest, _Last);
+			AssignByteBuffer(_Dest, _Last);
 		}
 		return _Dest;
 	}
@@ -513,14 +513,14 @@ internal partial class Module1
 	{
 		// The iterator must belong to a live container before it is advanced; otherwise the
 		// invalid-parameter handler runs.
-		if (!Module1.ctu((std._Iterator_base_aux*)_Val))
+		if (!Module1.HasContainer((std._Iterator_base_aux*)_Val))
 		{
 			_invalid_parameter_noinfo();
 		}
-		*(int*)((uint)_Val + 4u) = *(int*)Module1.ebj(*(int*)((uint)_Val + 4u));
+		*(int*)((uint)_Val + 4u) = *(int*)Module1.NextNode(*(int*)((uint)_Val + 4u));
 		// Reaching the node stored at offset 20 of the owning container counts as stepping past
 		// the end, which is reported as an invalid parameter.
-		if (*(int*)((uint)_Val + 4u) == *(int*)((uint)Module1.cts((std._Iterator_base_aux*)_Val) + 20u))
+		if (*(int*)((uint)_Val + 4u) == *(int*)((uint)Module1.GetContainer((std._Iterator_base_aux*)_Val) + 20u))
 		{
 			_invalid_parameter_noinfo();
 		}
