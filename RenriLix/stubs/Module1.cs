@@ -165,7 +165,7 @@ internal partial class Module1
 		*_This = *_Right;
 	}
 
-	internal unsafe static void AssignElement(std.er* _This, std.er* _Right)
+	internal unsafe static void AssignElement(std.Element* _This, std.Element* _Right)
 	{
 		*_This = *_Right;
 	}
@@ -203,7 +203,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static void DestructElement(std.er* _This)
+	internal unsafe static void DestructElement(std.Element* _This)
 	{
 	}
 

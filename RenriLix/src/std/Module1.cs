@@ -326,7 +326,7 @@ internal partial class Module1
 		DeleteSyncClientResponseDomain(_Ptr, 0u);
 	}
 
-	internal unsafe static void DestroyElement(std.er* _Ptr)
+	internal unsafe static void DestroyElement(std.Element* _Ptr)
 	{
 		DeleteElement(_Ptr, 0u);
 	}
@@ -368,7 +368,7 @@ internal partial class Module1
 		return (void*)_This;
 	}
 
-	internal unsafe static void* DeleteElement(std.er* _This, uint _Flags)
+	internal unsafe static void* DeleteElement(std.Element* _This, uint _Flags)
 	{
 		DestructElement(_This);
 		if ((_Flags & 1u) != 0u)
@@ -413,22 +413,22 @@ internal partial class Module1
 		ConstructSchedulerEntry(_Ptr, _Val);
 	}
 
-	internal unsafe static std.er* UncheckedElementBase(std.mu* _It, std._Different_checked_iterator_base_type_tag _Ignored3_12)
+	internal unsafe static std.Element* UncheckedElementBase(std.ElementIterator* _It, std._Different_checked_iterator_base_type_tag _Ignored3_12)
 	{
 		return ReadElementPointer(_It);
 	}
 
-	internal unsafe static Dranolin.DynToken.DynToken* UncheckedDynTokenBase(std.mw* _It, std._Different_checked_iterator_base_type_tag _Ignored3_12)
+	internal unsafe static Dranolin.DynToken.DynToken* UncheckedDynTokenBase(std.DynTokenIterator* _It, std._Different_checked_iterator_base_type_tag _Ignored3_12)
 	{
 		return ReadDynTokenPointer(_It);
 	}
 
-	internal unsafe static Dranolin.ByteBuffer* UncheckedByteBufferBase(std.mx* _It, std._Different_checked_iterator_base_type_tag _Ignored3_12)
+	internal unsafe static Dranolin.ByteBuffer* UncheckedByteBufferBase(std.ByteBufferIterator* _It, std._Different_checked_iterator_base_type_tag _Ignored3_12)
 	{
 		return ReadByteBufferPointer(_It);
 	}
 
-	internal unsafe static uint* UncheckedUIntBase(std.my* _It, std._Different_checked_iterator_base_type_tag _Ignored3_12)
+	internal unsafe static uint* UncheckedUIntBase(std.UIntIterator* _It, std._Different_checked_iterator_base_type_tag _Ignored3_12)
 	{
 		return ReadUIntPointer(_It);
 	}
@@ -457,14 +457,14 @@ internal partial class Module1
 		return _This;
 	}
 
-	internal unsafe static std.er* CopyBackwardElements(std.er* _First, std.er* _Last, std.er* _Dest, std.forward_iterator_tag _Ignored1_0, std._Nonscalar_ptr_iterator_tag _Ignored2_0, std._Range_checked_iterator_tag _Ignored3_0)
+	internal unsafe static std.Element* CopyBackwardElements(std.Element* _First, std.Element* _Last, std.Element* _Dest, std.forward_iterator_tag _Ignored1_0, std._Nonscalar_ptr_iterator_tag _Ignored2_0, std._Range_checked_iterator_tag _Ignored3_0)
 	{
 		// Walks from the end so that overlapping ranges with the destination past the source copy
 		// correctly, each step moving one 40-byte element.
 		while (_First != _Last)
 		{
-			_Last = (std.er*)((uint)_Last - 40u);
-			_Dest = (std.er*)((uint)_Dest - 40u);
+			_Last = (std.Element*)((uint)_Last - 40u);
+			_Dest = (std.Element*)((uint)_Dest - 40u);
 			// Elements are copied through their assignment helper rather than by raw bytes because
 			// they are not plain scalars.
 			AssignElement(_Dest, _Last);
@@ -509,7 +509,7 @@ internal partial class Module1
 		return _Dest;
 	}
 
-	internal unsafe static std.ej.ek* AdvanceIterator(std.ej.ek* _Val)
+	internal unsafe static std.NativeList.Iterator* AdvanceIterator(std.NativeList.Iterator* _Val)
 	{
 		// The iterator must belong to a live container before it is advanced; otherwise the
 		// invalid-parameter handler runs.
@@ -527,26 +527,26 @@ internal partial class Module1
 		return _Val;
 	}
 
-	internal unsafe static Dranolin.DynToken.DynToken* ReadDynTokenPointer(std.mw* _Val)
+	internal unsafe static Dranolin.DynToken.DynToken* ReadDynTokenPointer(std.DynTokenIterator* _Val)
 	{
 		// The raw element pointer sits at offset 4 of the checked iterator, after its base word.
 		Dranolin.DynToken.DynToken* result = *(Dranolin.DynToken.DynToken**)((uint)_Val + 4u);
 		return result;
 	}
 
-	internal unsafe static Dranolin.ByteBuffer* ReadByteBufferPointer(std.mx* _Val)
+	internal unsafe static Dranolin.ByteBuffer* ReadByteBufferPointer(std.ByteBufferIterator* _Val)
 	{
 		Dranolin.ByteBuffer* result = *(Dranolin.ByteBuffer**)((uint)_Val + 4u);
 		return result;
 	}
 
-	internal unsafe static std.er* ReadElementPointer(std.mu* _Val)
+	internal unsafe static std.Element* ReadElementPointer(std.ElementIterator* _Val)
 	{
-		std.er* result = *(std.er**)((uint)_Val + 4u);
+		std.Element* result = *(std.Element**)((uint)_Val + 4u);
 		return result;
 	}
 
-	internal unsafe static uint* ReadUIntPointer(std.my* _Val)
+	internal unsafe static uint* ReadUIntPointer(std.UIntIterator* _Val)
 	{
 		uint* result = *(uint**)((uint)_Val + 4u);
 		return result;

@@ -58,47 +58,47 @@ namespace std
 	[MiscellaneousBits(64)]
 	[NativeCppClass]
 	[StructLayout(LayoutKind.Sequential, Size = 40)]
-	internal struct er
+	internal struct Element
 	{
 	}
 
 	[DebugInfoInPDB]
 	[MiscellaneousBits(64)]
 	[NativeCppClass]
-	internal struct mu
+	internal struct ElementIterator
 	{
 	}
 
 	[DebugInfoInPDB]
 	[MiscellaneousBits(64)]
 	[NativeCppClass]
-	internal struct mw
+	internal struct DynTokenIterator
 	{
 	}
 
 	[DebugInfoInPDB]
 	[MiscellaneousBits(64)]
 	[NativeCppClass]
-	internal struct mx
+	internal struct ByteBufferIterator
 	{
 	}
 
 	[DebugInfoInPDB]
 	[MiscellaneousBits(64)]
 	[NativeCppClass]
-	internal struct my
+	internal struct UIntIterator
 	{
 	}
 
 	[DebugInfoInPDB]
 	[MiscellaneousBits(64)]
 	[NativeCppClass]
-	internal struct ej
+	internal struct NativeList
 	{
 		[DebugInfoInPDB]
 		[MiscellaneousBits(64)]
 		[NativeCppClass]
-		internal struct ek
+		internal struct Iterator
 		{
 		}
 	}
