@@ -513,14 +513,14 @@ internal partial class Module1
 	{
 		// The iterator must belong to a live container before it is advanced; otherwise the
 		// invalid-parameter handler runs.
-		if (!Module1.HasContainer((std._Iterator_base_aux*)_Val))
+		if (!HasContainer((std._Iterator_base_aux*)_Val))
 		{
 			_invalid_parameter_noinfo();
 		}
-		*(int*)((uint)_Val + 4u) = *(int*)Module1.NextNode(*(int*)((uint)_Val + 4u));
+		*(int*)((uint)_Val + 4u) = *(int*)NextNode(*(int*)((uint)_Val + 4u));
 		// Reaching the node stored at offset 20 of the owning container counts as stepping past
 		// the end, which is reported as an invalid parameter.
-		if (*(int*)((uint)_Val + 4u) == *(int*)((uint)Module1.GetContainer((std._Iterator_base_aux*)_Val) + 20u))
+		if (*(int*)((uint)_Val + 4u) == *(int*)((uint)GetContainer((std._Iterator_base_aux*)_Val) + 20u))
 		{
 			_invalid_parameter_noinfo();
 		}
@@ -530,26 +530,22 @@ internal partial class Module1
 	internal unsafe static Dranolin.DynToken.DynToken* ReadDynTokenPointer(std.DynTokenIterator* _Val)
 	{
 		// The raw element pointer sits at offset 4 of the checked iterator, after its base word.
-		Dranolin.DynToken.DynToken* result = *(Dranolin.DynToken.DynToken**)((uint)_Val + 4u);
-		return result;
+		return *(Dranolin.DynToken.DynToken**)((uint)_Val + 4u);
 	}
 
 	internal unsafe static Dranolin.ByteBuffer* ReadByteBufferPointer(std.ByteBufferIterator* _Val)
 	{
-		Dranolin.ByteBuffer* result = *(Dranolin.ByteBuffer**)((uint)_Val + 4u);
-		return result;
+		return *(Dranolin.ByteBuffer**)((uint)_Val + 4u);
 	}
 
 	internal unsafe static std.Element* ReadElementPointer(std.ElementIterator* _Val)
 	{
-		std.Element* result = *(std.Element**)((uint)_Val + 4u);
-		return result;
+		return *(std.Element**)((uint)_Val + 4u);
 	}
 
 	internal unsafe static uint* ReadUIntPointer(std.UIntIterator* _Val)
 	{
-		uint* result = *(uint**)((uint)_Val + 4u);
-		return result;
+		return *(uint**)((uint)_Val + 4u);
 	}
 
 	internal unsafe static void FillThreads(Dranolin.Threading.Thread** _First, uint _Count, Dranolin.Threading.Thread** _Val, std._Range_checked_iterator_tag _Ignored3_0)
@@ -597,7 +593,7 @@ internal partial class Module1
 	{
 		// Count is the byte distance divided by 4; the returned pointer is one past the last
 		// element written, so 5 pointers starting at _Dest return _Dest + 5.
-		uint num = (uint)(int)((uint)_Last - (uint)_First >> 2);
+		uint num = (uint)_Last - (uint)_First >> 2;
 		Dranolin.Threading.Thread** result = _Dest + num;
 		if (num > 0u)
 		{
@@ -609,7 +605,7 @@ internal partial class Module1
 
 	internal unsafe static Dranolin.IPC.IPCRPC** CopyIpcRpcs(Dranolin.IPC.IPCRPC** _First, Dranolin.IPC.IPCRPC** _Last, Dranolin.IPC.IPCRPC** _Dest, std.NativeOutputStream* _Ignored1_0, std._Scalar_ptr_iterator_tag _Ignored2_0, std._Range_checked_iterator_tag _Ignored3_0)
 	{
-		uint num = (uint)(int)((uint)_Last - (uint)_First >> 2);
+		uint num = (uint)_Last - (uint)_First >> 2;
 		Dranolin.IPC.IPCRPC** result = _Dest + num;
 		if (num > 0u)
 		{
@@ -620,7 +616,7 @@ internal partial class Module1
 
 	internal unsafe static uint* CopyUInts(uint* _First, uint* _Last, uint* _Dest, std.NativeRangeState* _Ignored1_0, std._Scalar_ptr_iterator_tag _Ignored2_0, std._Range_checked_iterator_tag _Ignored3_0)
 	{
-		uint num = (uint)(int)((uint)_Last - (uint)_First >> 2);
+		uint num = (uint)_Last - (uint)_First >> 2;
 		uint* result = _Dest + num;
 		if (num > 0u)
 		{
